@@ -1,0 +1,25 @@
+using GeoJSON.Net.Geometry;
+using BriroBex.Portable.Common.Enums;
+using System;
+
+namespace Portable.Dtos.CheckIn
+{
+    /// <summary>
+    /// Client request to check out of a property; AsCompanyId picks the company to check out as.
+    /// </summary>
+    public sealed class CheckOutRequestDto
+    {
+        /// <summary>
+        /// This is an optional filter if the specified property has been shared with the users
+        /// Agent Company. This indicates which company should be checked out as this could be different
+        /// to what the users default profile is
+        /// </summary>
+        public long? AsCompanyId { get; set; }
+        
+        public DateTime OccurredUtc { get; set; }
+
+        public Point Location { get; set; }
+
+        public EventSourceType EventSource { get; set; }
+    }
+}

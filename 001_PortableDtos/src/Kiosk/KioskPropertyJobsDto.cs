@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Portable.Dtos.Kiosk
+{
+    public class KioskPropertyJobsDto
+    {
+        public List<JobDto> PropertyJobs { get; set; } = new List<JobDto>();
+    }
+}

@@ -1,0 +1,20 @@
+using Portable.Dtos.Properties;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using BriroBex.Portable.Common.Enums;
+using BriroBex.Portable.Common.Exceptions;
+using BriroBex.Portable.Common.Formatting;
+using BriroBex.Portable.Common.Serialization;
+using Serilog;
+
+namespace Portable.Dtos.MonitoredProperties
+{
+    /// <summary>
+    /// A property's text together with its industry id value.
+    /// </summary>
+    public class MonitoredPropertyDto
+    {
+        public PropertyTextDto PropertyDetails { get; set; }
+        public string IndustryIdValue { get; set; }
+    }
+}

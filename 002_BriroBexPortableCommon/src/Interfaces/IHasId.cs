@@ -1,0 +1,7 @@
+namespace BriroBex.Portable.Common.Interfaces
+{
+    public interface IHasId
+    {
+        long Id { get; }
+    }
+}
