@@ -1,4 +1,5 @@
 using HtmlAgilityPack;
+using ReverseMarkdown;
 using ReverseMarkdown.Converters;
 using System.Linq;
 

@@ -1,5 +1,6 @@
 using System.Linq;
 using HtmlAgilityPack;
+using ReverseMarkdown;
 using ReverseMarkdown.Converters;
 
 namespace BriroBex.Portable.Common.Utils.Markdown
