@@ -42,12 +42,12 @@ namespace Portable.Dtos
             public static string Register(SsoProvider provider, SsoReturn ssoReturn) =>
                 $"{Base()}/register/{provider}/{ssoReturn}";
             /// <summary>
-            /// The return segment is fixed to SsoReturn.PreUser whatever the caller wants, and the
+            /// The return segment is fixed to SsoReturn.WebPortalPreUserRegister whatever the caller wants, and the
             /// query keys are PascalCase, unlike the camelCase keys used elsewhere in this class. A
             /// null code leaves "AuthCode=" empty.
             /// </summary>
             public static string PreUserRegister(SsoProvider provider, long preUserId, string code) =>
-                $"{Base()}/register/{provider}/{SsoReturn.PreUser}?PreUserId={preUserId}&AuthCode={code}";
+                $"{Base()}/register/{provider}/{SsoReturn.WebPortalPreUserRegister}?PreUserId={preUserId}&AuthCode={code}";
             public static string LoginAfterRegister() => $"{Base()}/register/login";
             public static string Refresh() => $"{Base()}/refresh";
             public static string AccessDenied(SsoReturn ssoReturn) => $"{Base()}/access-denied/{ssoReturn}";

@@ -186,4 +186,9 @@ public static class StringExtensions
     {
         return string.IsNullOrWhiteSpace(value);
     }
+
+    public static string StringJoin(this IEnumerable<string> values, char separator)
+    {
+        return string.Join(separator.ToString(), values);
+    }
 }
