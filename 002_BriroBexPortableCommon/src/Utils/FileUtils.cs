@@ -28,7 +28,7 @@ namespace BriroBex.Portable.Common.Utils
         /// <param name="filePath">The path to the file</param>
         public static string GetMimeTypeFromPath(string filePath)
         {
-            return MimeTypeMap.GetMimeType(filePath);
+            return MimeTypeMap.GetMimeType(Path.GetExtension(filePath));
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace BriroBex.Portable.Common.Utils
     {
         public static RiskSeverity CalculateSeverity(RiskLikelihood likelihood, RiskPotentialHarm potentialHarm)
         {
-            if (likelihood == RiskLikelihood.NA || potentialHarm == RiskPotentialHarm.NA)
+            if (likelihood == RiskLikelihood.Undetermined || potentialHarm == RiskPotentialHarm.Undetermined)
             {
                 return RiskSeverity.Undetermined;
             }
