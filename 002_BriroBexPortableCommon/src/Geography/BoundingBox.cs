@@ -145,6 +145,22 @@ namespace BriroBex.Portable.Common.Geography
             return Max.Latitude >= other.Min.Latitude && Min.Latitude <= other.Max.Latitude &&
                    Max.Longitude >= other.Min.Longitude && Min.Longitude <= other.Max.Longitude;
         }
+
+        /// <summary>
+        /// Metres between the outlines of the two boxes, or 0 when they intersect.
+        /// </summary>
+        public double DistanceTo(BoundingBox other)
+        {
+            if (Intersects(other))
+            {
+                return 0;
+            }
+
+            var corners = new[] { Min, MinMax, Max, MaxMin };
+            var otherCorners = new[] { other.Min, other.MinMax, other.Max, other.MaxMin };
+            return Math.Min(GeographyUtils.ShortestDistanceBetweenPolygonsOnEarthsSurface(corners, otherCorners),
+                GeographyUtils.ShortestDistanceBetweenPolygonsOnEarthsSurface(otherCorners, corners));
+        }
 	    
         static BoundingBox FromFlattenedGeometries(IEnumerable<IGeometryObject> geometryObjects)
         {
