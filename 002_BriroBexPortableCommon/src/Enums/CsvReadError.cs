@@ -59,6 +59,10 @@ namespace BriroBex.Portable.Common.Enums
         [LocalizedDescription(nameof(EnumResource.NoFields), typeof(EnumResource))]
         NoFields,
         [LocalizedDescription(nameof(EnumResource.NoMatchingColumnHeaders), typeof(EnumResource))]
-        NoMatchingColumnHeaders
+        NoMatchingColumnHeaders,
+        [LocalizedDescription(nameof(EnumResource.MissingLatitude), typeof(EnumResource))]
+        MissingLatitude,
+        [LocalizedDescription(nameof(EnumResource.MissingLongitude), typeof(EnumResource))]
+        MissingLongitude
     }
 }

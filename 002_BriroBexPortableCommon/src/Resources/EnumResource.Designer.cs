@@ -2445,6 +2445,24 @@ namespace BriroBex.Portable.Common.Resources {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Latitude is required.
+        /// </summary>
+        internal static string MissingLatitude {
+            get {
+                return ResourceManager.GetString("MissingLatitude", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Longitude is required.
+        /// </summary>
+        internal static string MissingLongitude {
+            get {
+                return ResourceManager.GetString("MissingLongitude", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Name is required.
         /// </summary>
         internal static string MissingName {
