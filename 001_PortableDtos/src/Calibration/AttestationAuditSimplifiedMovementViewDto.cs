@@ -1,5 +1,6 @@
 using BriroBex.Portable.Common.DataEnums;
 using BriroBex.Portable.Common.Enums;
+using Portable.Dtos.Monitor;
 using System;
 using System.Collections.Generic;
 
@@ -25,8 +26,8 @@ namespace Portable.Dtos.Calibration
         public DateTime? CreatedUtc { get; set; }
         public string Notes { get; set; }
         public Dictionary<string, List<string>> Tags { get; set; }
-        public MovementDataType DataType { get; set; }
-        public List<EditHistoryDto> EditHistory { get; set; }
+        public OsiConnectionType DataType { get; set; }
+        public List<ViewMovementEditHistoryDto> EditHistory { get; set; }
         public DateTime? DeletedUtc { get; set; }
     }
 }

@@ -19,17 +19,17 @@ namespace Portable.Dtos.Extensions
         {
             string displayMessage = default;
             // The message stays null unless the overlap error is present.
-            if (response.ErrorCodes.Contains(ErrorCode.IntersectingProperties))
+            if (response.ErrorCodes.Contains(ErrorCode.PropertyAlreadyExistsWithIntersectingBoundary))
             {
                 // A null dto or an empty list still formats, leaving an empty list of names.
                 displayMessage = string.Format(
-                    ErrorCode.IntersectingProperties.GetLocalizedDescription(),
+                    ErrorCode.PropertyAlreadyExistsWithIntersectingBoundary.GetLocalizedDescription(),
                     string.Join(", ", dto?.IntersectingProperties ?? new List<string>()));
             }
 
             // Takes out the overlap code, since the message already covers it.
             var errorCodes = response.ErrorCodes
-                .Where(e => e != ErrorCode.IntersectingProperties)
+                .Where(e => e != ErrorCode.PropertyAlreadyExistsWithIntersectingBoundary)
                 .ToList();
             return (displayMessage, errorCodes);
         }

@@ -24,9 +24,9 @@ namespace Portable.Dtos.FarmEvents
         public FarmEventType FarmEventType { get; set; }
 
         /// <summary>
-        /// Defaults to Auto, so a caller who never sets it records the event as automatic.
+        /// Defaults to System, so a caller who never sets it records the event as automatic.
         /// </summary>
-        public EventSourceType EventSource { get; set; } = EventSourceType.Auto;
+        public EventSourceType EventSource { get; set; } = EventSourceType.System;
 
         public double? Latitude { get; set; }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using BriroBex.Portable.Common.DataEnums.Users;
 using BriroBex.Portable.Common.Enums.Incidents;
 using BriroBex.Portable.Common.Interfaces;
 

@@ -5,7 +5,7 @@ namespace Portable.Dtos.Incidents
    /// <summary>
    /// Links an incident to a risk; both ids are nullable, so either side may be unset.
    /// </summary>
-   public class IncidentRiskDto
+   public partial class IncidentRiskDto
    {
       public long Id { get; set; }
       public long? IncidentId { get; set; }

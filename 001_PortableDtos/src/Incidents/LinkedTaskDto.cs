@@ -5,7 +5,7 @@ namespace Portable.Dtos.Incidents
    /// <summary>
    /// Task linked to an incident, with the viewer's edit right already worked out.
    /// </summary>
-   public class LinkedTaskDto
+   public partial class LinkedTaskDto
    {
       public long TaskId { get; set; }
       public string Name { get; set; }

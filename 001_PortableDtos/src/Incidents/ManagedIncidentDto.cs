@@ -9,9 +9,8 @@ namespace Portable.Dtos.Incidents
     /// <summary>
     /// For backwards compat with the app - will be removed in time when everyone has updated
     /// </summary>
-    public class LinkedTaskDto
+    public partial class LinkedTaskDto
     {
-        public long TaskId { get; set; }
         public string Title { get; set; }
         public bool IsArchived { get; set; }
     }
@@ -19,9 +18,8 @@ namespace Portable.Dtos.Incidents
     /// <summary>
     /// A risk linked to an incident. RiskId may be null, with only a title given.
     /// </summary>
-    public class IncidentRiskDto
+    public partial class IncidentRiskDto
     {
-        public long? RiskId { get; set; }
         public string Title { get; set; }
     }
 

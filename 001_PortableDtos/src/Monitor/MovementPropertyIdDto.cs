@@ -1,5 +1,4 @@
 using System;
-using BriroBex.Portable.Common.Trace;
 
 namespace Portable.Dtos.Monitor
 {

@@ -1,5 +1,4 @@
 using BriroBex.Portable.Common.Enums;
-using BriroBex.Portable.Common.Formatting;
 using Serilog;
 using System;
 using System.Collections.Generic;

@@ -29,7 +29,7 @@ namespace Portable.Dtos.Monitor
     /// </summary>
     public class MovementPropertyDto
     {
-        public PropertyTextDto Property { get; set; }
+        public PropertyNameDto Property { get; set; }
         public string IndustryId { get; set; }
 
         /// <summary>

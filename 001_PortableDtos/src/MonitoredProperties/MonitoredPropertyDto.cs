@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using BriroBex.Portable.Common.Enums;
 using BriroBex.Portable.Common.Exceptions;
-using BriroBex.Portable.Common.Formatting;
-using BriroBex.Portable.Common.Serialization;
 using Serilog;
 
 namespace Portable.Dtos.MonitoredProperties
@@ -14,7 +12,7 @@ namespace Portable.Dtos.MonitoredProperties
     /// </summary>
     public class MonitoredPropertyDto
     {
-        public PropertyTextDto PropertyDetails { get; set; }
+        public PropertyNameDto PropertyDetails { get; set; }
         public string IndustryIdValue { get; set; }
     }
 }

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using BriroBex.Portable.Common.Enums;
 using BriroBex.Portable.Common.Exceptions;
-using BriroBex.Portable.Common.Formatting;
 using Serilog;
 
 namespace Portable.Dtos.MonitoredProperties

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using BriroBex.Portable.Common.Enums;
 using BriroBex.Portable.Common.Exceptions;
-using BriroBex.Portable.Common.Formatting;
 using Serilog;
 using BriroBex.Portable.Common.DataEnums;
 

@@ -1,7 +1,4 @@
 using GeoJSON.Net.Feature;
-using BriroBex.Portable.Common.DataModels.Location;
-using BriroBex.Portable.Common.DataModels.Locations;
-using Portable.Dtos.Farm;
 
 namespace Portable.Dtos.Properties
 {

@@ -10,5 +10,10 @@ namespace Portable.Dtos.Properties
         public string? Name { get; set; }
 
         public string? Address { get; set; }
+
+        /// <summary>
+        /// The name, or an empty string when there is none.
+        /// </summary>
+        public override string ToString() => Name ?? "";
     }
 }

@@ -7,7 +7,6 @@ using System.Linq;
 using Geo = GeoJSON.Net.Geometry;
 using GeoJSON.Net.Feature;
 using GeoJSON.Net.Geometry;
-using BriroBex.Portable.Common.DataEnums.Time;
 using BriroBex.Portable.Common.Extensions;
 using BriroBex.Portable.Common.DataEnums;
 using BriroBex.Portable.Common.Models;

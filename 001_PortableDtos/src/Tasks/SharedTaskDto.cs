@@ -24,7 +24,7 @@ public class SharedTaskDto
     public List<ImageDto> Images { get; set; }
 
     public LocationDto Location { get; set; }
-    public PropertyTextDto Property { get; set; }
+    public PropertyNameDto Property { get; set; }
     public PropertyLocationDto PropertyLocation { get; set; }
 
     /// <summary>

@@ -26,13 +26,13 @@ namespace Portable.Dtos.Tasks
         /// <summary>
         /// Visible to everyone unless set otherwise.
         /// </summary>
-        public TaskVisibility Visibility { get; set; } = TaskVisibility.Everyone;
+        public TaskVisibility Visibility { get; set; } = TaskVisibility.Public;
         public string Color { get; set; }
 
         public UserProfileDto Creator { get; set; }
         public List<UserProfileDto> Assignees { get; set; } = new List<UserProfileDto>();
 
-        public PropertyTextDto Property { get; set; }
+        public PropertyNameDto Property { get; set; }
         /// <summary>
         /// Images has no default and may be null, while Files starts empty.
         /// </summary>

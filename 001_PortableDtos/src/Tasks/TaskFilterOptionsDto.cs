@@ -12,7 +12,7 @@ namespace Portable.Dtos.Tasks
     /// </summary>
     public class TaskFilterOptionsDto
     {
-        public List<PropertyTextDto> Properties { get; set; } = new List<PropertyTextDto>();
+        public List<PropertyNameDto> Properties { get; set; } = new List<PropertyNameDto>();
         public List<UserProfileDto> Assignees { get; set; } = new List<UserProfileDto>();
         public List<UserProfileDto> Creators { get; set; } = new List<UserProfileDto>();
         public List<CompanyNameDto> OwningCompanies { get; set; } = new List<CompanyNameDto>();

@@ -19,7 +19,7 @@ namespace Portable.Dtos.Tasks
         public DateTime LastModifiedUtc { get; set; }
         public DateTime CreatedUtc { get; set; }
         public List<UserProfileDto> Assignees { get; set; } = new List<UserProfileDto>();
-        public PropertyTextDto Property { get; set; }
+        public PropertyNameDto Property { get; set; }
         /// <summary>
         /// True when the task belongs to a recurring schedule.
         /// </summary>

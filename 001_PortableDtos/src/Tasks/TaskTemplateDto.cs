@@ -38,6 +38,6 @@ namespace Portable.Dtos.Tasks
         /// </summary>
         public string Color { get; set; } = "#00A8E1";
         public bool HasVisibilityField { get; set; } = true;
-        public TaskVisibility Visibility { get; set; } = TaskVisibility.Everyone;
+        public TaskVisibility Visibility { get; set; } = TaskVisibility.Public;
     }
 }

@@ -10,6 +10,6 @@ namespace Portable.Dtos.Teams
         /// </summary>
         public List<TeamMemberVisitHistoryDto> Histories { get; set; } = new List<TeamMemberVisitHistoryDto>();
 
-        public List<PropertyTextDto> PropertiesFilterDto { get; set; } = new List<PropertyTextDto>();
+        public List<PropertyNameDto> PropertiesFilterDto { get; set; } = new List<PropertyNameDto>();
     }
 }
