@@ -74,12 +74,16 @@ public class DtoTests
     }
 
     [Fact]
-    public void D4_HandlePropertyErrors_WithoutOverlap_LeavesMessageNullAndCodes()
+    public void D4_HandlePropertyErrors_TurnsTheOverlapIntoAMessage()
     {
         var dto = new PropertyInfoUpdateDto { IntersectingProperties = new List<string> { "Hill Farm" } };
 
-        var (message, codes) = dto.HandlePropertyErrors(new Response<long>(ErrorCode.UserNotFound));
+        var (message, codes) = dto.HandlePropertyErrors(new Response<long>(new List<ErrorCode>
+            { ErrorCode.PropertyAlreadyExistsWithIntersectingBoundary, ErrorCode.UserNotFound }));
+        Assert.Equal("A property already exists with an intersecting boundary", message);
+        Assert.Equal(new[] { ErrorCode.UserNotFound }, codes);
 
+        (message, codes) = dto.HandlePropertyErrors(new Response<long>(ErrorCode.UserNotFound));
         Assert.Null(message);
         Assert.Equal(new[] { ErrorCode.UserNotFound }, codes);
     }
