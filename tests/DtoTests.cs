@@ -9,6 +9,7 @@ using BriroBex.Portable.Common.Models;
 using GeoJSON.Net.Feature;
 using GeoJSON.Net.Geometry;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Portable.Dtos;
 using Portable.Dtos.Account;
 using Portable.Dtos.Companies;
@@ -18,6 +19,7 @@ using Portable.Dtos.FarmContent;
 using Portable.Dtos.FarmEvents;
 using Portable.Dtos.Incidents;
 using Portable.Dtos.Monitor;
+using Portable.Dtos.MonitoredProperties;
 using Portable.Dtos.Properties;
 using Portable.Dtos.SystemMaintenance;
 using Portable.Dtos.Tasks;
@@ -318,5 +320,66 @@ public class DtoTests
 
         Assert.Equal(new[] { "email", "first_name", "last_name", "jobtitle" }, traits.Keys);
         Assert.Null(new UserInfoDto().InfoForUserInCompany(1));
+    }
+
+    [Fact]
+    public void D5_PropertyTypesAndMetricLabels()
+    {
+        static string Labels(IEnumerable<KeyValuePair<string, NumericValueDto>> pairs) =>
+            string.Join(", ", pairs.OrderBy(p => p.Value.Number).Select(p => p.Key));
+
+        Assert.Equal("101,102", new[] { FarmType.Beef, FarmType.Dairy }.GetPropertyTypesString());
+        Assert.Equal("Total Company Members, Total Teams, Members Not In Any Team, Pending Invites", Labels(new TeamsMetricDto
+            { NumCompanyMembers = 1, NumTeams = 2, NumCompanyMembersInNoTeam = 3, NumPendingInvites = 4 }.GetMetricPairs()));
+        Assert.Equal("Overdue Check-ins, Company Owned Property Check-ins, Visited Property Check-ins", Labels(new CheckInsMetricDto
+            { NumOverdueCheckIns = 1, NumCheckInsToOwnedProperties = 2, NumCheckInsToVisitedProperties = 3 }.GetMetricPairs()));
+        Assert.Equal("Total Risks, Unreviewed Risks, Properties With No Risks", Labels(new RisksMetricDto
+            { TotalNumRisks = 1, NumUnreviewedRisks = 2, NumPropertiesWithNoRisks = 3 }.GetMetricPairs()));
+        Assert.Equal("Task Created, Tasks On Properties, Tasks Assigned, Properties With No Tasks", Labels(new TasksMetricDto
+        {
+            NumTasksCreatedByCompany = 1, NumTasksOnCompanyProperties = 2, NumTasksAssignedToCompanyMembers = 3, NumPropertiesWithNoTasks = 4
+        }.GetMetricPairs()));
+        Assert.Equal("Total Blocks, Properties With No Blocks",
+            Labels(new BlocksMetricDto { TotalNumBlocks = 1, NumPropertiesWithNoBlocks = 2 }.GetMetricPairs()));
+        Assert.Equal("Total Questions, Properties With No Questions", Labels(new CheckInQuestionMetricDto
+            { TotalNumCheckInQuestions = 1, NumPropertiesWithNoCheckInQuestions = 2 }.GetMetricPairs()));
+    }
+
+    [Fact]
+    public void D6_MonitoringCompanyComparer_NullStringsEqualEmpty()
+    {
+        var comparer = new MonitoringCompanyDetailsDtoEqualityComparer();
+        var a = new MonitoringCompanyDetailsDto { CompanyId = 1, Name = "Acme", IndustryIdValue = null };
+        var b = new MonitoringCompanyDetailsDto { CompanyId = 1, Name = "Acme", IndustryIdValue = "" };
+
+        Assert.True(comparer.Equals(a, b));
+        Assert.Equal(comparer.GetHashCode(a), comparer.GetHashCode(b));
+        Assert.False(comparer.Equals(a, new MonitoringCompanyDetailsDto { CompanyId = 1, Name = "Acme", IndustryIdShownToPropertyAdmins = true }));
+        Assert.False(comparer.Equals(a, null));
+    }
+
+    [Theory]
+    [InlineData(" ", null, false)] // whitespace counts as empty
+    [InlineData(null, 0.0, true)] // a zero coordinate is set
+    [InlineData("NZ1", null, true)]
+    public void D6_SuggestedProperty_HasFields(string industryId, double? latitude, bool expected)
+    {
+        Assert.Equal(expected, new SuggestedMonitoredPropertyDto { Email = "", IndustryId = industryId, Latitude = latitude }.HasFields());
+    }
+
+    [Fact]
+    public void D9_FileDto_ContentAsBase64()
+    {
+        Assert.Equal("AQID", new FileDto { Bytes = new byte[] { 1, 2, 3 } }.GetBase64EncodedFileContent());
+    }
+
+    [Fact]
+    public void D10_MapConfig_VersionAndStyleKeyedByItsType()
+    {
+        var json = JObject.FromObject(new ConfigVersioned(new List<LayerConfig>()));
+
+        Assert.Equal("v1", (string)json["version"]);
+        var style = json["config"]["mapStyle"];
+        Assert.Equal((string)style["styleType"], (string)style["mapStyles"][(string)style["styleType"]]["id"]);
     }
 }

@@ -28,4 +28,58 @@ public class FuzzySearchTests
 
         Assert.Equal(2, results.First().FarmId);
     }
+
+    [Fact]
+    public void AggregateSearcher_ListsAFarmFoundByNameAndAddressOnce()
+    {
+        var farms = new List<IAddressedNamedFarmId>(Farms) { new Farm { FarmId = 4, Name = "Coast Farm", Address = "Coast Farm Road" } };
+
+        Assert.Equal(new long[] { 4, 2 }, new PropertyAggregateSearcher().FindPropertiesForSearchTerm("coast farm", farms).Select(f => f.FarmId));
+        Assert.Empty(new PropertyAggregateSearcher().FindPropertiesForSearchTerm("", farms));
+    }
+
+    [Theory]
+    [InlineData("river lane", false, "3")] // found by address
+    [InlineData("river lane", true, "")] // the faster search scores names only
+    [InlineData("sunny hils", true, "2")]
+    public void SearchFarmProfiles_FasterSearchScoresNamesOnly(string search, bool faster, string expectedIds)
+    {
+        var results = new HybridPropertySearcher().SearchFarmProfiles(
+            search, 5, _ => new List<IAddressedNamedFarmId>(), (skip, take) => Farms, doFasterSearch: faster, noPrioritySubset: true);
+
+        Assert.Equal(expectedIds, string.Join(" ", results.Select(f => f.FarmId)));
+    }
+
+    [Theory]
+    [InlineData(0, -1, "0+1 1+-1", "3")] // nothing found locally: the distant set starts after the local one
+    [InlineData(0, 0, "0+1", "")]
+    [InlineData(1, -1, "0+1", "10")] // any exact match skips the distant pass
+    [InlineData(4, -1, "", "10 11 12 13")] // 4 of 5 exact: no fuzzy search at all
+    public void SearchFarmProfiles_LocalThenDistantSubset(int exactCount, int maxDistant, string expectedCalls, string expectedIds)
+    {
+        var calls = new List<string>();
+        var exact = Enumerable.Range(10, exactCount).Select(i => (IAddressedNamedFarmId)new Farm { FarmId = i, Name = "x", Address = "x" }).ToList();
+
+        var results = new HybridPropertySearcher().SearchFarmProfiles("Riverbnd", 5, _ => exact, (skip, take) =>
+        {
+            calls.Add($"{skip}+{take}");
+            return skip == 0 ? Farms.Take(1).ToList() : Farms.Skip(1).ToList();
+        }, doFasterSearch: false, noPrioritySubset: false, maxDistantSearchCount: maxDistant, localCount: 1);
+
+        Assert.Equal(expectedCalls, string.Join(" ", calls));
+        Assert.Equal(expectedIds, string.Join(" ", results.Select(f => f.FarmId)));
+    }
+
+    [Fact]
+    public void Scorers_ExactLengthCutoffInitialsAndEditDistance()
+    {
+        var name = new CustomWeightedPropertyNameSearchScorer();
+        var company = new CustomWeightedCompanySearchScorer();
+
+        Assert.Equal(1000, name.Score("GORE", "GORE"));
+        Assert.Equal(0, name.Score("GREEN VALLEY", "GREEN")); // term over 1.5 times the candidate
+        Assert.NotEqual(0, company.Score("GREEN VALLEY", "GREEN"));
+        Assert.Equal(95, company.Score("GVD", "GREEN VALLEY DAIRY")); // initials
+        Assert.Equal(57, BaseSearcher.LevenshteinScore("kitten", "sitting")); // 3 edits over 7 characters
+    }
 }

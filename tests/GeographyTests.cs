@@ -1,6 +1,7 @@
 using BriroBex.Portable.Common.Extensions;
 using BriroBex.Portable.Common.Geography;
 using BriroBex.Portable.Common.Utils;
+using GeoJSON.Net.Feature;
 using GeoJSON.Net.Geometry;
 using Xunit;
 
@@ -62,5 +63,51 @@ public class GeographyTests
         Assert.Equal(2000, GeographyMath.Distance(box.Min, box.MaxMin), 1.0);
         Assert.Equal(2000, GeographyMath.Distance(box.Min, box.MinMax), 1.0);
         Assert.Equal(-40, box.Center.Latitude, 1e-9);
+    }
+
+    [Fact]
+    public void GeometryBounds_OfPolygonAndMultiPolygonFeatures()
+    {
+        var field = new Polygon(new[] { Ring(-40.01, 175, -40, 175.01), Ring(-40.006, 175.004, -40.004, 175.006) });
+        var multi = new MultiPolygon(new List<Polygon> { field, new(new[] { Ring(-41, 174, -40.5, 174.5) }) });
+
+        Assert.Equal((-40.01, 175, -40, 175.01), GeometryUtils.GetBoundsFromFeature(new Feature(field)));
+        Assert.Equal((-41, 174, -40, 175.01), GeometryUtils.GetBoundsFromFeature(new Feature(multi)));
+    }
+
+    [Fact]
+    public void CentreAndRadius_HalfTheRoundedDiagonal()
+    {
+        // one degree of meridian is 111195.08 m; the whole metres are halved by integer division
+        var sliver = new Polygon(new[] { new LineString(new IPosition[] { new Position(-40, 174), new Position(-39, 174), new Position(-40, 174) }) });
+
+        Assert.Equal((-39.5, 174, 55597), GeometryUtils.GetCentreAndRadiusOfPolygonFromBounds(new Feature(sliver)));
+    }
+
+    [Fact]
+    public void CombineFeatures_KeepsUsablePolygonsOnceElseNull()
+    {
+        var a = new Polygon(new[] { Ring(0, 0, 1, 1) });
+        var b = new Polygon(new[] { Ring(2, 2, 3, 3) });
+        var empty = new Polygon(new[] { new LineString(Array.Empty<IPosition>()) });
+        var point = new Feature(new Point(new Position(0, 0)));
+
+        var combined = GeometryUtils.CombineFeaturesIntoOneMultiPolygon(new List<Feature>
+            { new(a), new(new MultiPolygon(new List<Polygon> { a, b, empty })), point, new(new Polygon(Array.Empty<LineString>())) });
+
+        Assert.Equal(new[] { a, b }, combined.Coordinates);
+        Assert.Null(GeometryUtils.CombineFeaturesIntoOneMultiPolygon(new List<Feature>()));
+        Assert.Null(GeometryUtils.CombineFeaturesIntoOneMultiPolygon(new List<Feature> { point, new(empty) }));
+    }
+
+    [Theory]
+    [InlineData(1000000.0, 1000009.0, true)] // relative for large values
+    [InlineData(0.1, 0.10002, false)] // absolute for small ones
+    [InlineData(double.PositiveInfinity, double.PositiveInfinity, true)]
+    [InlineData(null, null, true)]
+    [InlineData(null, 0.0, false)]
+    public void NearlyEqual_AbsoluteOrRelativeTolerance(double? a, double? b, bool expected)
+    {
+        Assert.Equal(expected, MathUtils.NearlyEqual(a, b));
     }
 }

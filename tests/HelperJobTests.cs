@@ -114,4 +114,13 @@ public class HelperJobTests
     {
         Assert.Equal(expected, RiskSeverityUtils.CalculateSeverity(likelihood, harm));
     }
+
+    [Theory]
+    [InlineData("Livestock", true)]
+    [InlineData("livestock", false)] // exact and case-sensitive
+    [InlineData("Quad bikes", false)]
+    public void RiskReporting_FindsBuiltInTypeByExactName(string riskType, bool found)
+    {
+        Assert.Equal(found ? riskType : null, RiskReportingUtils.GetRiskReportingTypeFromRiskReportOrNull(riskType)?.Type);
+    }
 }
