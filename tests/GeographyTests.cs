@@ -93,7 +93,7 @@ public class GeographyTests
         var point = new Feature(new Point(new Position(0, 0)));
 
         var combined = GeometryUtils.CombineFeaturesIntoOneMultiPolygon(new List<Feature>
-            { new(a), new(new MultiPolygon(new List<Polygon> { a, b, empty })), point, new(new Polygon(Array.Empty<LineString>())) });
+            { new(a), new(new MultiPolygon(new List<Polygon> { new(new[] { Ring(0, 0, 1, 1) }), b, empty })), point, new(new Polygon(Array.Empty<LineString>())) });
 
         Assert.Equal(new[] { a, b }, combined.Coordinates);
         Assert.Null(GeometryUtils.CombineFeaturesIntoOneMultiPolygon(new List<Feature>()));

@@ -44,6 +44,11 @@ namespace GeoJSON.Net.Geometry
         public double Latitude { get; }
         public double Longitude { get; }
         public double? Altitude { get; }
+
+        public override bool Equals(object obj) =>
+            obj is IPosition p && p.Latitude == Latitude && p.Longitude == Longitude && p.Altitude == Altitude;
+
+        public override int GetHashCode() => (Latitude, Longitude, Altitude).GetHashCode();
     }
 
     [JsonConverter(typeof(GeometryConverter))]
@@ -71,6 +76,10 @@ namespace GeoJSON.Net.Geometry
         public LineString(IEnumerable<IPosition> coordinates) => Coordinates = coordinates.ToList().AsReadOnly();
         public ReadOnlyCollection<IPosition> Coordinates { get; }
         public GeoJSONObjectType Type => GeoJSONObjectType.LineString;
+
+        public override bool Equals(object obj) => obj is LineString other && Coordinates.SequenceEqual(other.Coordinates);
+
+        public override int GetHashCode() => Coordinates.FirstOrDefault()?.GetHashCode() ?? 0;
     }
 
     public class MultiLineString : IGeometryObject
@@ -80,12 +89,19 @@ namespace GeoJSON.Net.Geometry
         public GeoJSONObjectType Type => GeoJSONObjectType.MultiLineString;
     }
 
-    /// <summary>The rings of the polygon, the outer ring first and the holes after it.</summary>
+    /// <summary>
+    /// The rings of the polygon, the outer ring first and the holes after it. Polygons with the
+    /// same rings are equal.
+    /// </summary>
     public class Polygon : IGeometryObject
     {
         public Polygon(IEnumerable<LineString> coordinates) => Coordinates = coordinates.ToList().AsReadOnly();
         public ReadOnlyCollection<LineString> Coordinates { get; }
         public GeoJSONObjectType Type => GeoJSONObjectType.Polygon;
+
+        public override bool Equals(object obj) => obj is Polygon other && Coordinates.SequenceEqual(other.Coordinates);
+
+        public override int GetHashCode() => Coordinates.FirstOrDefault()?.GetHashCode() ?? 0;
     }
 
     public class MultiPolygon : IGeometryObject
