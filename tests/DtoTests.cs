@@ -163,24 +163,25 @@ public class DtoTests
         var served = Task.Run(async () =>
         {
             var context = await listener.GetContextAsync();
-            var seen = (context.Request.Headers["ClientType"], context.Request.QueryString["t"]);
+            var seen = (context.Request.Headers["ClientType"], context.Request.QueryString["t"], context.Request.QueryString["sig"]);
             await context.Response.OutputStream.WriteAsync(new byte[] { 9, 8, 7 });
             context.Response.Close();
             return seen;
         });
 
-        var bytes = await $"http://127.0.0.1:{port}/logo.png".ToByteArray();
+        var bytes = await $"http://127.0.0.1:{port}/logo.png?sig=abc".ToByteArray();
 
         Assert.Equal(new byte[] { 9, 8, 7 }, bytes);
-        var (clientType, t) = await served;
+        var (clientType, t, sig) = await served;
         Assert.Equal("System", clientType);
         Assert.NotNull(t);
+        Assert.Equal("abc", sig);
     }
 
     [Fact]
     public void D10_MapConfiguration_FromFeatureCollection()
     {
-        var props = new Dictionary<string, object> { ["paid_type"] = "Paid", ["check_in_total"] = 3, ["area"] = 1.5 };
+        var props = new Dictionary<string, object> { ["paid_type"] = "Paid", ["check_in_total"] = 3, ["area"] = 1.5, ["contact_email"] = null };
         var dataSet = new DataSetVersioned(new FeatureCollection(new List<Feature> { Square(-43, 172, props) }), "ds", "Properties");
         var map = new MapModel
         {
@@ -188,9 +189,9 @@ public class DtoTests
             datasets = { dataSet },
         };
 
-        Assert.Equal(new[] { "_geojson:geojson", "paid_type:string", "check_in_total:integer", "area:real" },
+        Assert.Equal(new[] { "_geojson:geojson", "paid_type:string", "check_in_total:integer", "area:real", "contact_email:integer" },
             dataSet.data.fields.Select(f => $"{f.name}:{f.type}"));
-        Assert.Equal(new object[] { "Paid", 3, 1.5 }, dataSet.data.allData.Single().Skip(1));
+        Assert.Equal(new object[] { "Paid", 3, 1.5, null }, dataSet.data.allData.Single().Skip(1));
         var json = JsonConvert.SerializeObject(map);
         Assert.Contains("\"color\":[255,0,0]", json);
         Assert.Contains("\"colorField\":{\"name\":\"paid_type\",\"type\":\"string\"}", json);

@@ -46,9 +46,9 @@ namespace Portable.Dtos
                     // value.
                     client.DefaultRequestHeaders.Add(nameof(ClientType), (ClientType.System).ToString());
 
-                    // Adds the current Unix time in seconds as t, so the requested URL changes
-                    // every second.
-                    var param = $"?t={((DateTimeOffset)DateTime.UtcNow).ToUnixTimeSeconds()}";
+                    // Adds the current Unix time in seconds as t, after any query the link already
+                    // has, so the requested URL changes every second.
+                    var param = $"{(url.Contains("?") ? "&" : "?")}t={((DateTimeOffset)DateTime.UtcNow).ToUnixTimeSeconds()}";
                     url += param;
 
                     var bytes = await client.GetByteArrayAsync(url);

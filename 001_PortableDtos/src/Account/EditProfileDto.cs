@@ -17,7 +17,7 @@ namespace Portable.Dtos.Account
         /// </summary>
         [Required(ErrorMessageResourceName = "FirstNameIsRequired", ErrorMessageResourceType = typeof(AttributeResource))]
         [StringLength(50, ErrorMessageResourceName = "FirstNameMustBe50CharsOrLess", ErrorMessageResourceType = typeof(AttributeResource))]
-        [RegularExpression("^([a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_-—-–()]*[a-zA-ZĀāĒēĪīŌōŪū][a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_-—-–()]*)$", ErrorMessageResourceName = "ThatDoesntLookRight", ErrorMessageResourceType = typeof(AttributeResource))]
+        [RegularExpression("^([a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_\\-—\\-–()]*[a-zA-ZĀāĒēĪīŌōŪū][a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_\\-—\\-–()]*)$", ErrorMessageResourceName = "ThatDoesntLookRight", ErrorMessageResourceType = typeof(AttributeResource))]
         public string FirstName { get; set; }
 
         public bool GetWeeklyVisitorReportsEmailed { get; set; }
@@ -29,7 +29,7 @@ namespace Portable.Dtos.Account
         /// </summary>
         [Required(ErrorMessageResourceName = "LastNameIsRequired", ErrorMessageResourceType = typeof(AttributeResource))]
         [StringLength(50, ErrorMessageResourceName = "LastNameMustBe50CharsOrLess", ErrorMessageResourceType = typeof(AttributeResource))]
-        [RegularExpression("^([a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_-—-–() ]*[a-zA-ZĀāĒēĪīŌōŪū][a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_-—-–() ]*)$", ErrorMessageResourceName = "ThatDoesntLookRight", ErrorMessageResourceType = typeof(AttributeResource))]
+        [RegularExpression("^([a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_\\-—\\-–() ]*[a-zA-ZĀāĒēĪīŌōŪū][a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_\\-—\\-–() ]*)$", ErrorMessageResourceName = "ThatDoesntLookRight", ErrorMessageResourceType = typeof(AttributeResource))]
         public string LastName { get; set; }
 
         /// <summary>

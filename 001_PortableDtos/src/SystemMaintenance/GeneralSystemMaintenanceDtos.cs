@@ -191,8 +191,8 @@ namespace Portable.Dtos.SystemMaintenance
                 string type;
                 string format;
 
-                // A null property value would throw here, because GetType is called on it.
-                switch (Type.GetTypeCode(p.Value.GetType()))
+                // A null property value gives TypeCode.Empty, which falls to the default below.
+                switch (Type.GetTypeCode(p.Value?.GetType()))
                 {
                     case TypeCode.Single:
                     case TypeCode.Double:
