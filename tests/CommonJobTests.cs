@@ -42,13 +42,12 @@ public class CommonJobTests
     {
         var byEmail = new RateLimitPerBaseEmail(2);
         byEmail.RecordRequest("ann.smith@x.com");
-        byEmail.RecordRequest("annsmith+news@x.com");
         Assert.True(byEmail.CheckRequest("a.n.n.smith+other@x.com"));
-        byEmail.RecordRequest("annsmith@x.com");
+        byEmail.RecordRequest("annsmith+news@x.com");
         Assert.False(byEmail.CheckRequest("ann.smith@x.com"));
         Assert.True(byEmail.CheckRequest("ann.smith@y.com"));
 
-        var byId = new RateLimitPerId(1);
+        var byId = new RateLimitPerId(2);
         byId.RecordRequest(7);
         Assert.True(byId.CheckRequest(7));
         byId.RecordRequest(7);

@@ -1,3 +1,5 @@
+using System.Globalization;
+using BriroBex.Portable.Common.Constants;
 using BriroBex.Portable.Common.DataEnums;
 using BriroBex.Portable.Common.DataEnums.Subscription;
 using BriroBex.Portable.Common.EnumExtensions;
@@ -128,6 +130,20 @@ public class CommonRulesTests
         var distinct = ListUtils.DistinctBy(source, i => i % 2);
         source.AddRange(new[] { 1, 3, 4 });
         Assert.Equal(new[] { 2, 1 }, distinct);
+    }
+
+    [Fact]
+    public void Constants_IsoFormatNamePatternsUrlPatternAndJobTitleLengths()
+    {
+        Assert.Equal("2024-03-05T15:07:12Z", new DateTime(2024, 3, 5, 15, 7, 12, DateTimeKind.Utc)
+            .ToString(DateTimeConstants.ISO8601UTCFormatSeconds, CultureInfo.InvariantCulture));
+        Assert.Matches(RegexConstants.NameRegex, "Ana-Mei O’Neil–Lee");
+        Assert.DoesNotMatch(RegexConstants.PersonFirstNameRegex, "Ana{}");
+        Assert.DoesNotMatch(RegexConstants.PersonLastNameRegex, "Ана Lee");
+        Assert.Matches(RegexConstants.UrlRegex, "https://farm.example/a?b=1");
+        Assert.Matches(RegexConstants.UrlRegex, "farm.example");
+        Assert.DoesNotMatch(RegexConstants.UrlRegex, "https://not a link");
+        Assert.All(JobTitleConstants.JobTitles, title => Assert.True(title.Length <= JobTitleConstants.MaxJobTitleLength, title));
     }
 
     [Fact]

@@ -36,6 +36,7 @@ public class CsvUploadTests
             [CsvReadError.MissingName] = "Name is required",
         }, Texts(model));
         Assert.Equal(new[] { 1, 3 }, model.Errors[CsvReadError.DuplicateEmails].RowNumbers);
+        Assert.Equal("(row 1, 3)", model.Errors[CsvReadError.DuplicateEmails].GetRowNumbersStringFormat());
         Assert.Equal(new[] { 4 }, model.Errors[CsvReadError.MissingName].RowNumbers);
     }
 

@@ -32,10 +32,36 @@ public class FuzzySearchTests
     [Fact]
     public void AggregateSearcher_ListsAFarmFoundByNameAndAddressOnce()
     {
+        var searcher = new PropertyAggregateSearcher();
+        Assert.Equal(new long[] { 2 }, searcher.FindPropertiesForSearchTerm("coast farm", Farms).Select(f => f.FarmId));
         var farms = new List<IAddressedNamedFarmId>(Farms) { new Farm { FarmId = 4, Name = "Coast Farm", Address = "Coast Farm Road" } };
 
-        Assert.Equal(new long[] { 4, 2 }, new PropertyAggregateSearcher().FindPropertiesForSearchTerm("coast farm", farms).Select(f => f.FarmId));
+        // the same cache slot, now with a farm added
+        Assert.Equal(new long[] { 4, 2 }, searcher.FindPropertiesForSearchTerm("coast farm", farms).Select(f => f.FarmId));
         Assert.Empty(new PropertyAggregateSearcher().FindPropertiesForSearchTerm("", farms));
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void AggregateSearcher_ReturnsEveryFarmSharingAName(bool fastSearch)
+    {
+        var farms = new List<IAddressedNamedFarmId>(Farms) { new Farm { FarmId = 5, Name = "Green Valley Dairy", Address = "1 Other Road" } };
+
+        Assert.Equal(new long[] { 1, 5 }, new PropertyAggregateSearcher().FindPropertiesForSearchTerm("green valley dairy", farms, fastSearch: fastSearch)
+            .Select(f => f.FarmId).OrderBy(id => id));
+    }
+
+    [Fact]
+    public void SearchFarmProfiles_LocalSubsetAfterWholeSetSearchesOnlyTheLocalFarms()
+    {
+        var searcher = new HybridPropertySearcher();
+        var noExact = new List<IAddressedNamedFarmId>();
+        Assert.Equal(2, searcher.SearchFarmProfiles("Sunny Hils", 5, _ => noExact, (skip, take) => Farms, false, noPrioritySubset: true).Single().FarmId);
+
+        var local = searcher.SearchFarmProfiles("Sunny Hils", 5, _ => noExact, (skip, take) => Farms.Take(1).ToList(), false, noPrioritySubset: false, maxDistantSearchCount: 0);
+
+        Assert.Empty(local);
     }
 
     [Theory]

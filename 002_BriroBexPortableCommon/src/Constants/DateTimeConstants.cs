@@ -61,7 +61,7 @@ namespace BriroBex.Portable.Common.Constants
         /// <summary>
         /// Ref: https://www.utctime.net/utc-timestamp-fromat
         /// </summary>
-        public const string ISO8601UTCFormatSeconds = "YYYY-MM-DDThh:mm:ss<TZDSuffix>";
+        public const string ISO8601UTCFormatSeconds = "yyyy-MM-ddTHH:mm:ssZ";
 
         /// <summary>
         /// The round trip format keeps full precision and the offset or Kind.

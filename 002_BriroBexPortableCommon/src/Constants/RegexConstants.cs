@@ -11,7 +11,7 @@ public static class RegexConstants
     /// The set includes several dash and quote variants, so that names typed with smart punctuation
     /// are accepted.
     /// </summary>
-    private const string NameSpecialCharacters = ".&'’‘_-—-–()";
+    private const string NameSpecialCharacters = ".&'’‘_\\-—\\-–()";
 
     /// <summary>
     /// Alpha and numeric characters to support Te-Reo
@@ -128,7 +128,7 @@ public static class RegexConstants
     /// </summary>
     public const string FileNameRegex = @"[^a-zA-Z0-9 _ -]";
 
-    public const string UrlRegex = @"^(http|https|)\://|[a-zA-Z0-9\-\.]+\.[a-zA-Z](:[a-zA-Z0-9]*)?/?([a-zA-Z0-9\-\._\?\,\'/\\\+&%\$#\=~])*[^\.\,\)\(\s]$";
+    public const string UrlRegex = @"^((http|https)\://)?[a-zA-Z0-9\-\.]+\.[a-zA-Z](:[a-zA-Z0-9]*)?/?([a-zA-Z0-9\-\._\?\,\'/\\\+&%\$#\=~])*[^\.\,\)\(\s]$";
 
     /// <summary>
     /// Matches characters to strip from a URL.

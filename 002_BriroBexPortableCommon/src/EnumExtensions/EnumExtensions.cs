@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -29,9 +30,10 @@ namespace BriroBex.Portable.Common.EnumExtensions
         }
 
         /// <summary>
-        /// Shared by every caller and filled lazily; writes happen only inside the lock below.
+        /// Shared by every caller and filled lazily; safe to read while another thread writes, and
+        /// writes happen only inside the lock below.
         /// </summary>
-        private static readonly Dictionary<Enum, string> DescriptionCache = new Dictionary<Enum, string>();
+        private static readonly ConcurrentDictionary<Enum, string> DescriptionCache = new ConcurrentDictionary<Enum, string>();
         private static readonly object Lock = new object();
 
         /// <summary>
@@ -43,15 +45,15 @@ namespace BriroBex.Portable.Common.EnumExtensions
         /// <returns></returns>
         public static string GetLocalizedDescription(this Enum enumValue)
         {
-            // This first lookup runs without the lock, so a read may overlap a write made by
-            // another thread.
+            // This first lookup runs without the lock; the concurrent cache allows a read to
+            // overlap a write made by another thread.
             if (DescriptionCache.TryGetValue(enumValue, out var existingDesc))
                 return existingDesc;
 
             lock (Lock)
             {
                 // Checked again under the lock because another thread may have added this value
-                // after the first lookup missed; without it, Add would throw on the duplicate key.
+                // after the first lookup missed; without it, the reflection below would run again.
                 if (DescriptionCache.TryGetValue(enumValue, out var description))
                     return description;
 
@@ -62,7 +64,7 @@ namespace BriroBex.Portable.Common.EnumExtensions
                 // reflection.
                 if (staticField == null)
                 {
-                    DescriptionCache.Add(enumValue, string.Empty);
+                    DescriptionCache.TryAdd(enumValue, string.Empty);
                     return string.Empty;
                 }
 
@@ -72,7 +74,7 @@ namespace BriroBex.Portable.Common.EnumExtensions
                 if (descriptionAttributes.Any())
                 {
                     var desc = descriptionAttributes[0].Description;
-                    DescriptionCache.Add(enumValue, desc);
+                    DescriptionCache.TryAdd(enumValue, desc);
                     return desc;
                 }
 
@@ -82,7 +84,7 @@ namespace BriroBex.Portable.Common.EnumExtensions
                     ? localizedEnumAttributes[0].DescriptionForValue(enumValue)
                     : enumValue.ToString();
 
-                DescriptionCache.Add(enumValue, localization);
+                DescriptionCache.TryAdd(enumValue, localization);
 
                 return localization;
             }

@@ -25,12 +25,12 @@ namespace BriroBex.Portable.Common.Models
         }
 
 		/// <summary>
-		/// Stored numbers are zero-based and shown plus one, so a stored 0 prints as "row 1". The
+		/// Stored numbers are one-based and shown as they are, so a stored 1 prints as "row 1". The
 		/// set prevents a row from being listed twice for the same error.
 		/// </summary>
 		IEnumerable<string> RowNumbersString => RowNumbers
 		    .ToList()
 		    .OrderBy(x => x)
-			.Select(n => (n + 1).ToString());
+			.Select(n => n.ToString());
 	}
 }

@@ -44,8 +44,7 @@ namespace BriroBex.Portable.Common.Models
 			Errors[errorType].RowNumbers.Add(rowNumber);
 
             // rowNumber is one-based here and must lie between 1 and AllRows.Count, or indexing
-            // throws. The same value is stored in RowNumbers, which then adds one again when
-            // printing.
+            // throws. The same value is stored in RowNumbers and printed as it is.
             AllRows[rowNumber - 1].IsValid = false;
 		}
 

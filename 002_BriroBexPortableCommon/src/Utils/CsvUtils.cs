@@ -289,7 +289,7 @@ namespace BriroBex.Portable.Common.Utils
             {
                 NameUtils.GetFirstAndLastFromFullName(name, out firstName, out lastName);
                 var nameRegex =
-                    @"^([a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_-—-–()]{0,25}[a-zA-ZĀāĒēĪīŌōŪū][a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_-—-–()]{0,24} [a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_-—-–() ]{0,25}[a-zA-ZĀāĒēĪīŌōŪū][a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_-—-–() ]{0,24})$";
+                    @"^([a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_\-—\-–()]{0,25}[a-zA-ZĀāĒēĪīŌōŪū][a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_\-—\-–()]{0,24} [a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_\-—\-–() ]{0,25}[a-zA-ZĀāĒēĪīŌōŪū][a-zA-Z0-9ĀāĒēĪīŌōŪū.&'’‘_\-—\-–() ]{0,24})$";
 
                 if (!Regex.IsMatch(name, nameRegex))
                 {

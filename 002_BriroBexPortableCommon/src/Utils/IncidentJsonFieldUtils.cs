@@ -26,8 +26,8 @@ public static class IncidentJsonFieldUtils
     }
 
     /// <summary>
-    /// Null, empty or whitespace input gives an empty list. Any other input goes to Json.NET, which
-    /// throws on malformed JSON and can return null for the literal "null".
+    /// Null, empty or whitespace input, or the literal "null", gives an empty list. Any other input
+    /// goes to Json.NET, which throws on malformed JSON.
     /// </summary>
     private static List<T> DeserializeOrReturnEmptyList<T>(string? json)
     {
@@ -36,6 +36,6 @@ public static class IncidentJsonFieldUtils
             return new List<T>();
         }
         
-        return JsonConvert.DeserializeObject<List<T>>(json);
+        return JsonConvert.DeserializeObject<List<T>>(json) ?? new List<T>();
     }
 }

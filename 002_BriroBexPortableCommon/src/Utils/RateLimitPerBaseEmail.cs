@@ -20,10 +20,10 @@ public class RateLimitPerBaseEmail
 
         if (_lastRequestsForEmails.TryGetValue(baseEmail, out var existing))
         {
-            // Requests from the last hour are counted, and up to _maxPerHour recorded ones still
-            // pass. This allows _maxPerHour + 1 requests in an hour when each is recorded after
-            // its check.
-            return existing.Count(d => d.AddHours(1) > DateTime.Now) <= _maxPerHour;
+            // Requests from the last hour are counted, and fewer than _maxPerHour recorded ones
+            // still pass, so at most _maxPerHour requests in an hour are allowed when each is
+            // recorded after its check.
+            return existing.Count(d => d.AddHours(1) > DateTime.Now) < _maxPerHour;
         }
 
         return true;

@@ -1,8 +1,8 @@
 namespace BriroBex.Portable.Common.Utils;
 
 /// <summary>
-/// State is held in memory per instance, with no locking, and old timestamps are never removed, so
-/// each id's list keeps growing.
+/// State is held in memory per instance, with no locking; entries older than an hour are pruned when
+/// a new request is recorded for the same id.
 /// </summary>
 public class RateLimitPerId
 {
@@ -18,9 +18,9 @@ public class RateLimitPerId
     {
         if (_lastRequestsForId.TryGetValue(id, out var existing))
         {
-            // As with the email limiter, up to _maxPerHour requests recorded within the last hour
-            // still pass.
-            return existing.Count(d => d.AddHours(1) > DateTime.Now) <= _maxPerHour;
+            // As with the email limiter, fewer than _maxPerHour requests recorded within the last
+            // hour still pass.
+            return existing.Count(d => d.AddHours(1) > DateTime.Now) < _maxPerHour;
         }
 
         return true;
@@ -30,7 +30,8 @@ public class RateLimitPerId
     {
         if (_lastRequestsForId.TryGetValue(id, out var existing))
         {
-            _lastRequestsForId[id].Add(DateTime.Now);
+            existing.RemoveAll(dateTime => dateTime <= DateTime.Now.AddHours(-1.0));
+            existing.Add(DateTime.Now);
         }
         else
         {

@@ -91,7 +91,7 @@ namespace BriroBex.Portable.Common.Utils
         }
 
         /// <summary>
-        /// A null list adds nothing. Each item becomes its own key=value pair, for example
+        /// A null or empty list adds nothing. Each item becomes its own key=value pair, for example
         /// "id=1&amp;id=2".
         /// </summary>
         public UrlStringBuilder AddQueryParamList<T>(string key, IEnumerable<T> values)
@@ -106,10 +106,13 @@ namespace BriroBex.Portable.Common.Utils
                 return this;
             }
 
-            // An empty list adds an empty entry, which Build would still join, leaving a stray "&"
-            // or a bare "?".
+            // An empty list joins to an empty entry, which is skipped so Build leaves no stray "&"
+            // or bare "?".
             var queryParam = values.Select(v => CreateQueryParamString(key, v)).StringJoin('&');
-            _queryParams.Add(queryParam);
+            if (queryParam.Length > 0)
+            {
+                _queryParams.Add(queryParam);
+            }
 
             return this;
         }

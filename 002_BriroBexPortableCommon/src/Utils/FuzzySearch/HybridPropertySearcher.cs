@@ -18,8 +18,8 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
         private const int FullUnprioritesedCacheNo = 0;
     
         /// <summary>
-        /// HighPriorityCacheNo shares slot 0 with FullUnprioritesedCacheNo, so whichever set is
-        /// searched first fills that slot and later calls reuse it.
+        /// HighPriorityCacheNo shares slot 0 with FullUnprioritesedCacheNo, so the slot is rebuilt
+        /// whenever the other set is searched.
         /// </summary>
         private const int HighPriorityCacheNo = 0;
         private const int LowPriorityCacheNo = 1;

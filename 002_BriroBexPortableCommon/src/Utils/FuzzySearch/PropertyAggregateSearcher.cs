@@ -9,13 +9,14 @@ using BriroBex.Portable.Common.Utils;
 namespace BriroBex.Portable.Common.Utils.FuzzySearch
 {
     /// <summary>
-    /// Keeps upper-cased name and address lists per cache slot, and the lists are never rebuilt, so
-    /// a slot keeps the first property list it saw for that number.
+    /// Keeps upper-cased name and address lists per cache slot, rebuilt whenever the slot is given a
+    /// property list other than the one it was built from.
     /// </summary>
     public class PropertyAggregateSearcher
     {
         private List<List<string>> _relevantPropertyNameLists = new List<List<string>>();
         private List<List<string>> _relevantPropertyAddressLists = new List<List<string>>();
+        private List<List<IAddressedNamedFarmId>> _cachedPropertyLists = new List<List<IAddressedNamedFarmId>>();
         private const int NameCutOff = 50;
         private const int AddressCutOff = 60;
 
@@ -59,18 +60,10 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
 
         private static List<(IAddressedNamedFarmId, int)> MatchResultsBackToData(IList<IAddressedNamedFarmId> allProperties, List<FuzzySharp.Extractor.ExtractedResult<string>> fuzzySearchedNames, List<FuzzySharp.Extractor.ExtractedResult<string>> fuzzySearchedAddresses)
         {
-            //hash to not keep IL processing - but so can have duplicates of text, but adding list of properties to hash values
-            var hashedNames = fuzzySearchedNames.Select(f => f.Value).ToImmutableHashSet(); //values are text names
-            var hashedAddresses = fuzzySearchedAddresses.Select(f => f.Value).ToImmutableHashSet(); //values are text addresses
-
-            //match to full property objects
-            var fuzzyListedPropertyModelsByNames = allProperties.Where(c => hashedNames.Contains(c.Name.ToUpperInvariant())).ToList();
-            var fuzzyListedPropertyModelsByAddresses = allProperties.Where(c => hashedAddresses.Contains(c.Address.ToUpperInvariant())).ToList();
-
-            // When several properties share the same upper-cased name, each hit resolves to the
-            // first of them, so the others are never returned.
-            var propertyModelsWithNameScores = fuzzySearchedNames.Select(name => (fuzzyListedPropertyModelsByNames.FirstOrDefault(c => c.Name.ToUpperInvariant() == name.Value), name.Score)).ToList();
-            var propertyModelsWithAddressScores = fuzzySearchedAddresses.Select(address => (fuzzyListedPropertyModelsByAddresses.FirstOrDefault(c => c.Address.ToUpperInvariant() == address.Value), address.Score)).ToList();
+            //match to full property objects - by index, as the cached lists follow allProperties, so
+            //properties that share the same upper-cased name are each returned
+            var propertyModelsWithNameScores = fuzzySearchedNames.Select(name => (allProperties[name.Index], name.Score)).ToList();
+            var propertyModelsWithAddressScores = fuzzySearchedAddresses.Select(address => (allProperties[address.Index], address.Score)).ToList();
 
             return UnionById(propertyModelsWithNameScores, propertyModelsWithAddressScores); //each can return duplicates
         }
@@ -81,8 +74,6 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
             var propertyModelsWithIds = propertyModelsWithNameScores;
             foreach (var propertyModel in propertyModelsWithAddressScores)
             {
-                // A name or address with no matching property gives a null Item1, which would
-                // throw here.
                 if (propertyModelsWithIds.All(fp => fp.Item1.FarmId != propertyModel.Item1.FarmId))
                 {
                     propertyModelsWithIds.Add(propertyModel);
@@ -97,13 +88,8 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
             //run fuzzy search string on the list of names
             var fuzzySearchedNames = Process.ExtractTop(searchTextUpper, _relevantPropertyNameLists[cacheNo], s => s, ScorerCache.Get<FastPropertyNameScorer>(), numResults, NameCutOff).ToList(); //count default is 5 if not provided
 
-            //hash to not keep IL processing - but dont care about duplicates, this is just to sort out the address search?
-            var fastHashedNames = fuzzySearchedNames.Select(f => f.Value).ToImmutableHashSet(); //values are text names
-
             //match to full property objects
-            var fastListedPropertyModelsByNames = allProperties.Where(c => fastHashedNames.Contains(c.Name.ToUpperInvariant())).ToList();
-
-            var propertyModelsWithNameScores = fuzzySearchedNames.Select(name => (fastListedPropertyModelsByNames.FirstOrDefault(c => c.Name.ToUpperInvariant() == name.Value), name.Score)).ToList();
+            var propertyModelsWithNameScores = fuzzySearchedNames.Select(name => (allProperties[name.Index], name.Score)).ToList();
 
             // Fast mode scores names only and ignores addresses entirely.
             return propertyModelsWithNameScores.OrderByDescending(fp => fp.Item2).Select(fp => fp.Item1).ToList();
@@ -121,6 +107,13 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
 
                 _relevantPropertyNameLists.Add(uppercaseNames);
                 _relevantPropertyAddressLists.Add(uppercaseAddresses);
+                _cachedPropertyLists.Add(allProperties.ToList());
+            }
+            else if (!_cachedPropertyLists[cacheNo].SequenceEqual(allProperties)) //the properties changed since this slot was built - remake it
+            {
+                _relevantPropertyNameLists[cacheNo] = allProperties.Select(c => c.Name.ToUpperInvariant()).ToList();
+                _relevantPropertyAddressLists[cacheNo] = allProperties.Select(c => c.Address.ToUpperInvariant()).ToList();
+                _cachedPropertyLists[cacheNo] = allProperties.ToList();
             }
         }
     }

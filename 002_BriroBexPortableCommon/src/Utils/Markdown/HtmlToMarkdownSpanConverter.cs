@@ -43,9 +43,9 @@ namespace BriroBex.Portable.Common.Utils.Markdown
                 return content;
             }
 
-            // The content is trimmed so the delimiters sit right against the text. Markdown
-            // emphasis does not close around leading or trailing spaces.
-            return $"{UnderlineSymbol}{ReverseMarkdown.StringUtils.Chomp(content.Trim(), true)}{UnderlineSymbol}";
+            // The delimiters sit right against the text, as Markdown emphasis does not close around
+            // leading or trailing spaces; those spaces are kept outside the delimiters.
+            return ReverseMarkdown.StringUtils.EmphasizeContentWhitespaceGuard(content, UnderlineSymbol);
         }
     }
 }

@@ -37,7 +37,9 @@ namespace BriroBex.Portable.Common.Utils.Markdown
             // parsed. A space keeps them as two separate runs.
             var strikethroughEndSpace = node.NextSibling?.Name == StrikethroughElement ? Space : string.Empty;
 
-            return $"{StrikethroughSymbol}{ReverseMarkdown.StringUtils.Chomp(content.Trim(), true)}{StrikethroughSymbol}{strikethroughEndSpace}";
+            // Spaces around the content stay outside the delimiters, so the words beside it keep
+            // their spacing.
+            return ReverseMarkdown.StringUtils.EmphasizeContentWhitespaceGuard(content, StrikethroughSymbol, strikethroughEndSpace);
         }
 
         private static bool AlreadyStrikethrough(HtmlNode node)
