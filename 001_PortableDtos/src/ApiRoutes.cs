@@ -304,7 +304,7 @@ namespace Portable.Dtos
             static string Base(long companyId) => $"{Companies.BaseWithId(companyId)}/risks";
 
             /// <summary>
-            /// Internal but not used within this file's shown routes; kept in the same shape as the
+            /// Internal but not used by any route in this file; kept in the same shape as the
             /// other nested bases.
             /// </summary>
             internal static string BaseWithId(long companyId, long riskId) => $"{Base(companyId)}/{riskId}";

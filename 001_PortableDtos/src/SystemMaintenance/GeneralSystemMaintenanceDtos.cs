@@ -432,8 +432,8 @@ namespace Portable.Dtos.SystemMaintenance
             };
 
         /// <summary>
-        /// BitConverter yields "F4-43-36"; removing the dashes gives "#F443366" without the last
-        /// digit, that is "#F44336".
+        /// BitConverter yields "F4-43-36"; with the dashes removed and "#" in front this gives
+        /// "#F44336".
         /// </summary>
         protected static string ColorToHex(Color color) =>
             "#" + BitConverter.ToString(new byte[] { color.R, color.G, color.B }).Replace("-", "");

@@ -3,7 +3,7 @@ namespace Microsoft.CodeAnalysis
     using System;
 
     /// <summary>
-    /// Declared locally as internal, in the same way as the other attributes in this folder.
+    /// Declared locally as internal, like the attributes under System/Runtime/CompilerServices.
     /// </summary>
     internal sealed class EmbeddedAttribute : System.Attribute
     {

@@ -14,8 +14,8 @@ namespace System.Runtime.CompilerServices
         public readonly int Version;
 
         /// <summary>
-        /// The parameter c is the version number. It is stored unchanged.
+        /// The version number, stored unchanged in Version.
         /// </summary>
-        public RefSafetyRulesAttribute(int c) { this.Version = c; }
+        public RefSafetyRulesAttribute(int version) { this.Version = version; }
     }
 }
