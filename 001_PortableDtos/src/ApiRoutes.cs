@@ -811,7 +811,7 @@ namespace Portable.Dtos
             /// </summary>
             public static string GetSharedTask(long taskId, string authCode) => $"shared-tasks/{taskId}/{authCode}";
             
-            static string BaseWithServerIdPlaceHolder => $"{Base()}/[ENTITY_SERVER_ID_PLACEHOLDER]";
+            static string BaseWithServerIdPlaceHolder => $"{Base()}/{ApiConstants.EntityServerIdPlaceholder}";
         }
         
         public static class TaskTemplates

@@ -44,7 +44,7 @@ namespace Portable.Dtos
                 {
                     // Every fetch sends a header named ClientType carrying the ClientType.System
                     // value.
-                    client.DefaultRequestHeaders.Add(nameof(ClientType), (ClientType.System).ToString());
+                    client.DefaultRequestHeaders.Add(nameof(ClientType), ClientType.System.ToString());
 
                     // Adds the current Unix time in seconds as t, after any query the link already
                     // has, so the requested URL changes every second.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BriroBex.Portable.Common.Constants;
 using BriroBex.Portable.Common.DataEnums.Tasks;
 
 
@@ -36,7 +37,7 @@ namespace Portable.Dtos.Tasks
         /// <summary>
         /// Hex colour given to tasks made from this template.
         /// </summary>
-        public string Color { get; set; } = "#00A8E1";
+        public string Color { get; set; } = TaskColors.Default;
         public bool HasVisibilityField { get; set; } = true;
         public TaskVisibility Visibility { get; set; } = TaskVisibility.Public;
     }
