@@ -35,22 +35,21 @@ namespace BriroBex.Portable.Common.DataEnums
         [UsedImplicitly]
         public static IEnumerable<LocationOfInterestType> ShapeTypes()
         {
-            // Shapes are the values below 1500, leaving out Undefined and any value equal to zero,
+            // Shapes are the values below 1500, leaving out Undefined and Other,
             // with Other appended at the end.
             return Enum.GetValues(typeof(LocationOfInterestType)).OfType<LocationOfInterestType>()
-                       .Where(lt => (int) lt < 1500 && lt != LocationOfInterestType.Undefined && (int) lt != 0).ToList()
+                       .Where(lt => (int) lt < 1500 && lt != LocationOfInterestType.Undefined && lt != LocationOfInterestType.Other).ToList()
                        .Append(LocationOfInterestType.Other);
         }
 
         /// <summary>
-        /// Every value except Undefined and zero, with Other appended at the end, so Other appears
-        /// twice if it already passes the filter.
+        /// Every value except Undefined and Other, with Other appended at the end.
         /// </summary>
         [UsedImplicitly]
         public static IEnumerable<LocationOfInterestType> AllTypes()
         {
             return Enum.GetValues(typeof(LocationOfInterestType)).OfType<LocationOfInterestType>()
-                       .Where(lt => lt != LocationOfInterestType.Undefined && (int) lt != 0).ToList()
+                       .Where(lt => lt != LocationOfInterestType.Undefined && lt != LocationOfInterestType.Other).ToList()
                        .Append(LocationOfInterestType.Other);
         }
     }

@@ -4,7 +4,7 @@ namespace BriroBex.Portable.Common.Enums
 {
     /// <summary>
     /// The members up to PropertyAlreadyExistsWithIntersectingBoundary are implicit from 0, so they
-    /// run to 33; explicit values resume at 34.
+    /// run to 32; explicit values resume at 34, leaving 33 unused.
     /// </summary>
     [LocalizedEnum]
     public enum ErrorCode
@@ -76,8 +76,8 @@ namespace BriroBex.Portable.Common.Enums
         [LocalizedDescription("ErrorCodePropertyAlreadyExistsWithIntersectingBoundary")]
         PropertyAlreadyExistsWithIntersectingBoundary,
         /// <summary>
-        /// This explicit 34 follows the implicit run that ends at 33; inserting a member above here
-        /// would make two members share a value.
+        /// This explicit 34 follows the implicit run that ends at 32; inserting members above here
+        /// shifts the stored values of the members after them.
         /// </summary>
         [LocalizedDescription("ErrorCodeUserHasAlreadyBeenDeleted")]
         UserHasAlreadyBeenDeleted = 34,

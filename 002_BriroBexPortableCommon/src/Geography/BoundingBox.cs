@@ -43,7 +43,7 @@ namespace BriroBex.Portable.Common.Geography
         /// Half the corner-to-corner distance on a sphere of 6,371,008.8 m, which is the mean Earth
         /// radius.
         /// </summary>
-        public double Radius => GeographyMath.Distance(Min, Max, 6371008.8) / 2.0;
+        public double Radius => GeographyMath.Distance(Min, Max) / 2.0;
 
         public IPosition MinMax => new Position(Min.Latitude, Max.Longitude);
         public IPosition MaxMin => new Position(Max.Latitude, Min.Longitude);

@@ -7,6 +7,7 @@ using System.Net.Mail;
 using System.Text.RegularExpressions;
 using CsvHelper;
 using CsvHelper.Configuration;
+using BriroBex.Portable.Common.Constants;
 using BriroBex.Portable.Common.Enums;
 using BriroBex.Portable.Common.Models;
 
@@ -226,7 +227,7 @@ namespace BriroBex.Portable.Common.Utils
         {
             // Allow null and empty values
             return string.IsNullOrWhiteSpace(email) ||
-                   (email.Length >= 3 && email.Length <= 256 &&
+                   (email.Length >= 3 && email.Length <= UserConstants.MaxEmailLength &&
                     Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$"));
         }
 
@@ -239,21 +240,21 @@ namespace BriroBex.Portable.Common.Utils
             // Allow null and empty values
             return string.IsNullOrWhiteSpace(phoneNumber) ||
                    (Regex.IsMatch(phoneNumber, @"^([0-9 +()]+)$") &&
-                    phoneNumber.Length <= 16 && phoneNumber.Length >= 6);
+                    phoneNumber.Length <= UserConstants.MaxPhoneLength && phoneNumber.Length >= UserConstants.MinPhoneLength);
         }
 
         private static bool IsValidAddress(string address)
         {
             // Allow null and empty values
             return string.IsNullOrWhiteSpace(address) ||
-                   address.Length <= 256;
+                   address.Length <= PropertyConstants.PropertyAddressMaxLength;
         }
 
         private static bool IsValidPropertyName(string name)
         {
             // Allow null and empty values
             return string.IsNullOrWhiteSpace(name) ||
-                   name.Length <= 100;
+                   name.Length <= PropertyConstants.PropertyNameMaxLength;
         }
 
         /// <summary>
@@ -302,7 +303,7 @@ namespace BriroBex.Portable.Common.Utils
             }
 
             // This runs even after InvalidName, so a row can carry both errors.
-            if (firstName.Length > 50 || lastName.Length > 50)
+            if (firstName.Length > UserConstants.MaxFirstNameLength || lastName.Length > UserConstants.MaxLastNameLength)
             {
                 validationModel.InvalidateRow(rowNumber, CsvReadError.TooLongName);
             }
@@ -386,7 +387,7 @@ namespace BriroBex.Portable.Common.Utils
             {
                 // char.IsDigit accepts any Unicode decimal digit. Spaces, + and separators are
                 // rejected, and there is no upper length limit.
-                if (!mobileNumber.All(char.IsDigit) || mobileNumber.Length < 6)
+                if (!mobileNumber.All(char.IsDigit) || mobileNumber.Length < UserConstants.MinPhoneLength)
                 {
                     validationModel.InvalidateRow(rowNumber, CsvReadError.InvalidPhoneNumber);
                 }
@@ -397,7 +398,7 @@ namespace BriroBex.Portable.Common.Utils
             CsvValidationModel<UserCsvRow> validationModel, int rowNumber)
         {
             // Blank job titles pass. Only titles over 50 characters fail.
-            if (!string.IsNullOrWhiteSpace(jobTitle) && jobTitle.Length > 50)
+            if (!string.IsNullOrWhiteSpace(jobTitle) && jobTitle.Length > JobTitleConstants.MaxJobTitleLength)
             {
                 validationModel.InvalidateRow(rowNumber, CsvReadError.TooLongJobTitle);
             }

@@ -1,4 +1,5 @@
 using BriroBex.Portable.Common.Attributes;
+using BriroBex.Portable.Common.Constants;
 
 namespace BriroBex.Portable.Common.Utils
 {
@@ -20,9 +21,9 @@ namespace BriroBex.Portable.Common.Utils
         Missing = 0,
 
         /// <summary>
-        /// The 8 is passed to the localized text as the minimum length shown to the user.
+        /// The minimum length is passed to the localized text as the minimum length shown to the user.
         /// </summary>
-        [LocalizedDescription("MustContainAtLeastXCharacters", 8)]
+        [LocalizedDescription("MustContainAtLeastXCharacters", UserConstants.MinPasswordLength)]
         TooShort = 1,
 
         [LocalizedDescription("TooLong")]

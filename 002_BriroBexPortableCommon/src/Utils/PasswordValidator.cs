@@ -1,3 +1,5 @@
+using BriroBex.Portable.Common.Constants;
+
 namespace BriroBex.Portable.Common.Utils;
 
 public class PasswordValidator : IPasswordValidator
@@ -14,12 +16,12 @@ public class PasswordValidator : IPasswordValidator
             return PasswordStrength.Missing;
         }
 
-        if (password.Length < 8)
+        if (password.Length < UserConstants.MinPasswordLength)
         {
             return PasswordStrength.TooShort;
         }
 
-        if (password.Length > 255)
+        if (password.Length > UserConstants.MaxPasswordLength)
         {
             return PasswordStrength.TooLong;
         }

@@ -15,10 +15,10 @@ namespace BriroBex.Portable.Common.Utils
                 return RiskSeverity.Undetermined;
             }
 
-            // The arithmetic relies on the enums' numeric values. Likelihood is inverted from 14
-            // and harm is offset from 10, so each maps onto a scale that starts at 1.
-            var likelihoodScale = 14 - (int) likelihood + 1;
-            var healthHarmScale = (int) potentialHarm - 10 + 1;
+            // The arithmetic relies on the enums' numeric values. Likelihood is inverted from Rare
+            // and harm is offset from Insignificant, so each maps onto a scale that starts at 1.
+            var likelihoodScale = (int) RiskLikelihood.Rare - (int) likelihood + 1;
+            var healthHarmScale = (int) potentialHarm - (int) RiskPotentialHarm.Insignificant + 1;
 
             return GetSeverity(likelihoodScale + healthHarmScale);
         }
