@@ -125,9 +125,9 @@ namespace BriroBex.Portable.Common.Extensions
             {
                 // Keeps the previous position before lastCoordinate moves on, so each segment runs
                 // from position i-1 to position i.
-                var currentLastCoordinate = lastCoordinate;
+                var previousCoordinate = lastCoordinate;
                 lastCoordinate = line.Coordinates[i];
-                length += GeographyMath.Distance(currentLastCoordinate, lastCoordinate);
+                length += GeographyMath.Distance(previousCoordinate, lastCoordinate);
             }
 
             return length;

@@ -31,16 +31,16 @@ namespace BriroBex.Portable.Common.Utils
         /// </summary>
         private static IEnumerable<List<int>> GetRowColSpans(int numItems)
         {
-            var oneRow = new List<int> { (int)ColumnNumber.ColTwelve };
-            var twoRows = new List<int> { (int)ColumnNumber.ColSix, (int)ColumnNumber.ColSix };
-            var threeRows = new List<int>
+            var oneColumnRow = new List<int> { (int)ColumnNumber.ColTwelve };
+            var twoColumnRow = new List<int> { (int)ColumnNumber.ColSix, (int)ColumnNumber.ColSix };
+            var threeColumnRow = new List<int>
                 { (int)ColumnNumber.ColFour, (int)ColumnNumber.ColFour, (int)ColumnNumber.ColFour };
-            var fourRows = new List<int>
+            var fourColumnRow = new List<int>
                 { (int)ColumnNumber.ColThree, (int)ColumnNumber.ColThree, (int)ColumnNumber.ColThree, (int)ColumnNumber.ColThree };
-            var fiveRows = new List<int> {
+            var fiveColumnRow = new List<int> {
                 (int)ColumnNumber.ColTwo, (int)ColumnNumber.ColTwo, (int)ColumnNumber.ColTwo, (int)ColumnNumber.ColThree, (int)ColumnNumber.ColThree
             };
-            var sixRows = new List<int>
+            var sixColumnRow = new List<int>
             {
                 (int)ColumnNumber.ColTwo, (int)ColumnNumber.ColTwo, (int)ColumnNumber.ColTwo, (int)ColumnNumber.ColTwo,
                 (int)ColumnNumber.ColTwo, (int)ColumnNumber.ColTwo
@@ -51,29 +51,29 @@ namespace BriroBex.Portable.Common.Utils
                 case 0:
                     return new List<List<int>>();
                 case 1:
-                    return new List<List<int>> { oneRow };
+                    return new List<List<int>> { oneColumnRow };
                 case 2:
-                    return new List<List<int>> { twoRows };
+                    return new List<List<int>> { twoColumnRow };
                 case 3:
-                    return new List<List<int>> { threeRows };
+                    return new List<List<int>> { threeColumnRow };
                 case 4:
-                    return new List<List<int>> { fourRows };
+                    return new List<List<int>> { fourColumnRow };
                 case 5:
-                    return new List<List<int>> { fiveRows };
+                    return new List<List<int>> { fiveColumnRow };
                 case 6:
-                    return new List<List<int>> { sixRows };
+                    return new List<List<int>> { sixColumnRow };
                 case 7:
-                    return new List<List<int>> { fourRows, threeRows };
+                    return new List<List<int>> { fourColumnRow, threeColumnRow };
                 case 8:
-                    return new List<List<int>> { fourRows, fourRows };
+                    return new List<List<int>> { fourColumnRow, fourColumnRow };
                 case 9:
-                    return new List<List<int>> { sixRows, threeRows };
+                    return new List<List<int>> { sixColumnRow, threeColumnRow };
                 case 10:
-                    return new List<List<int>> { sixRows, fourRows };
+                    return new List<List<int>> { sixColumnRow, fourColumnRow };
                 case 11:
-                    return new List<List<int>> { sixRows, fiveRows };
+                    return new List<List<int>> { sixColumnRow, fiveColumnRow };
                 case 12:
-                    return new List<List<int>> { sixRows, sixRows };
+                    return new List<List<int>> { sixColumnRow, sixColumnRow };
                 default:
                     return new List<List<int>>();
             }

@@ -367,8 +367,8 @@ namespace BriroBex.Portable.Common.Utils
             }
 
             // Only a sanitised result of exactly "+" is rejected. Any other result passes.
-            var pnu = PhoneUtils.SanitizeNumber(countryCode, true);
-            if (pnu == "+")
+            var sanitizedCountryCode = PhoneUtils.SanitizeNumber(countryCode, true);
+            if (sanitizedCountryCode == "+")
             {
                 validationModel.InvalidateRow(rowNumber, CsvReadError.InvalidCountryCode);
             }

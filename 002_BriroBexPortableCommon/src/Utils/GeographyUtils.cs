@@ -29,11 +29,11 @@ namespace BriroBex.Portable.Common.Utils
             // longitude degrees shrinking by cos(latitude). The 0.0174532… factor converts degrees
             // to radians. For example, 1000 m is about 0.00898° of latitude, or 0.01797° of
             // longitude at 60°. Near the poles the longitude offset grows without bound.
-            var coef = metersToMoveAlongLat / 111319.491;
-            var coef2 = metersToMoveAlongLng /
+            var latitudeOffset = metersToMoveAlongLat / 111319.491;
+            var longitudeOffset = metersToMoveAlongLng /
                 (111319.491 * Math.Cos(startLatitude * 0.017453292519943295));
-            return new Location(startLatitude + coef,
-                startLongitude + coef2);
+            return new Location(startLatitude + latitudeOffset,
+                startLongitude + longitudeOffset);
         }
 
         /// <summary>

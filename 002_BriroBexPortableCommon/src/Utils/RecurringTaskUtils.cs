@@ -77,9 +77,9 @@ namespace BriroBex.Portable.Common.Utils
             // When the elapsed time since the reference point is at least one full period, the
             // period has already run out.
             var diffSinceTheLastReset = now - from;
-            var notOccurredYet = schedulePeriod - diffSinceTheLastReset <= TimeSpan.Zero;
+            var periodElapsed = schedulePeriod - diffSinceTheLastReset <= TimeSpan.Zero;
 
-            if (notOccurredYet)
+            if (periodElapsed)
             {
                 // Returns today's execution time if it has not passed yet, otherwise tomorrow's.
                 return now > now.Date + executionTimeOffset

@@ -50,17 +50,17 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
             // Holds the longer length divided by the shorter. Early exclusions guarantee that
             // neither length is zero.
             double lenRatio = Math.Max(searchTermLength, candidateResultLength) / (double)Math.Min(searchTermLength, candidateResultLength);
-            var levenShteinScore = LevenshteinScore(searchTerm, candidateResult);
+            var levenshteinScore = LevenshteinScore(searchTerm, candidateResult);
             var containsScore = ContainsMatcher(searchTerm, candidateResult);
             var tokenSearchRatio = Fuzz.TokenSetRatio(searchTerm, candidateResult);
-            var combinedTokenScore = tokenSearchRatio * TokenScale + levenShteinScore * BaseScale;
+            var combinedTokenScore = tokenSearchRatio * TokenScale + levenshteinScore * BaseScale;
 
             var initialsScore = doInitials ? InitialsMatcher(searchTerm, candidateResult, searchTermLength,
             candidateResultLength, lenRatio) : 0;
 
             // Takes the best of the strategies, then applies the caller's weighting. For example,
             // a best score of 80 × 1.02 + 1 rounds to 83.
-            return (int)Math.Round(new double[]{levenShteinScore, containsScore, combinedTokenScore, initialsScore}.Max() * scoreMultiplier + scoreBonus);
+            return (int)Math.Round(new double[]{levenshteinScore, containsScore, combinedTokenScore, initialsScore}.Max() * scoreMultiplier + scoreBonus);
         }
 
         /// <summary>
@@ -111,8 +111,7 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
             var maxLen = searchTerm.Length > candidateResult.Length ? searchTerm.Length : candidateResult.Length;
             // Gives 0 to 100 by edit similarity. For example, "abc" and "axc" have a distance of 1
             // and a length of 3, so the score is floor(2/3 × 100) = 66.
-            var leventShteinValue = maxLen == 0 ? 0 : (int)Math.Floor((maxLen - distance) / maxLen * 100);
-            return leventShteinValue;
+            return maxLen == 0 ? 0 : (int)Math.Floor((maxLen - distance) / maxLen * 100);
         }
 
         private static int ContainsMatcher(string searchTerm, string candidateResult)
@@ -159,7 +158,7 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
             return 0;
         }
 
-        private static double InitialsMatcher(string s1, string s2, int searchTermLength, int candidateResultLength, double lenRatio)
+        private static double InitialsMatcher(string searchTerm, string candidateResult, int searchTermLength, int candidateResultLength, double lenRatio)
         {
             if (searchTermLength < 2 || candidateResultLength < 2)
             {
@@ -174,7 +173,7 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
                 scale = 0.8;
             }
 
-            var initialScore = Fuzz.TokenInitialismRatio(s1, s2);
+            var initialScore = Fuzz.TokenInitialismRatio(searchTerm, candidateResult);
 
             // Initialism ratios below 80 count as no match.
             if (initialScore < 80)

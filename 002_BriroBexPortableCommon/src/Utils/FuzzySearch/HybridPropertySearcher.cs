@@ -39,7 +39,7 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
         /// Task.FromResult.
         /// </summary>
         public List<IAddressedNamedFarmId> SearchFarmProfiles(string searchValue, int numResults, Func<string, List<IAddressedNamedFarmId>> getExactMatches, Func<int, int, List<IAddressedNamedFarmId>> getPrioritySubsetWithSkipTake, bool doFasterSearch, bool noPrioritySubset,
-            int maxDistantSearchCount = -1, int localCount = 1000, CancellationToken ct = default) => SearchFarmProfilesAsync(searchValue, numResults, s => Task.FromResult(getExactMatches(s)), (skip, take) => Task.FromResult((getPrioritySubsetWithSkipTake(skip, take))), doFasterSearch, noPrioritySubset, maxDistantSearchCount, localCount, ct).GetAwaiter().GetResult();
+            int maxDistantSearchCount = -1, int localCount = 1000, CancellationToken ct = default) => SearchFarmProfilesAsync(searchValue, numResults, s => Task.FromResult(getExactMatches(s)), (skip, take) => Task.FromResult(getPrioritySubsetWithSkipTake(skip, take)), doFasterSearch, noPrioritySubset, maxDistantSearchCount, localCount, ct).GetAwaiter().GetResult();
 
         public async Task<List<IAddressedNamedFarmId>> SearchFarmProfilesAsync(string searchValue, int numResults, Func<string, Task<List<IAddressedNamedFarmId>>> getExactMatches, Func<int, int, Task<List<IAddressedNamedFarmId>>> getPrioritySubsetWithSkipTake, bool doFasterSearch, bool noPrioritySubset,
             int maxDistantSearchCount = -1, int localCount = 1000, CancellationToken ct = default)
@@ -105,11 +105,11 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
         /// </summary>
         private void Union(List<IAddressedNamedFarmId> list1, List<IAddressedNamedFarmId> list2)
         {
-            foreach (var distantFuzzySearchMatch in list2)
+            foreach (var match in list2)
             {
-                if (list1.All(fp => fp.FarmId != distantFuzzySearchMatch.FarmId))
+                if (list1.All(fp => fp.FarmId != match.FarmId))
                 {
-                    list1.Add(distantFuzzySearchMatch);
+                    list1.Add(match);
                 }
             }
         }
