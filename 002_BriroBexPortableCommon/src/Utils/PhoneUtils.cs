@@ -55,7 +55,7 @@ public static class PhoneUtils
         }
 
         // All tokens after the first are joined, so "+44 7700 900123" gives "7700900123".
-        var numberParts = parts.Skip(1).Select(n => n).ToList();
+        var numberParts = parts.Skip(1).ToList();
         var nationalNumber = string.Join("", numberParts);
         return SanitizeNumber(nationalNumber);
     }

@@ -36,10 +36,10 @@ public class RateLimitPerBaseEmail
 
         if (_lastRequestsForEmails.TryGetValue(baseEmail, out var existing))
         {
-            var oneHourAgo = now.AddHours(-1.0);
+            var oneHourAgo = now.AddHours(-1);
             // Entries older than an hour are pruned only when a new request is recorded for the
             // same address.
-            _lastRequestsForEmails[baseEmail] = existing.Where((dateTime => dateTime > oneHourAgo)).ToList();
+            _lastRequestsForEmails[baseEmail] = existing.Where(dateTime => dateTime > oneHourAgo).ToList();
             _lastRequestsForEmails[baseEmail].Add(now);
         }
         else

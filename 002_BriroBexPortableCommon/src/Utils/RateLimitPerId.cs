@@ -30,7 +30,7 @@ public class RateLimitPerId
     {
         if (_lastRequestsForId.TryGetValue(id, out var existing))
         {
-            existing.RemoveAll(dateTime => dateTime <= DateTime.Now.AddHours(-1.0));
+            existing.RemoveAll(dateTime => dateTime <= DateTime.Now.AddHours(-1));
             existing.Add(DateTime.Now);
         }
         else

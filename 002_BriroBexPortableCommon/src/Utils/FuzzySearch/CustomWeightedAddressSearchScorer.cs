@@ -12,10 +12,8 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
 
         override public int Score(string searchTerm, string candidateResult)
         {
-            int sum;
             // Keeps the default length cutoff, so a much longer search term scores 0.
-            sum = BaseSearcher.Score(searchTerm, candidateResult, AddressScoreMultiplier, AddressScoreBonus, false);
-            return sum;
+            return BaseSearcher.Score(searchTerm, candidateResult, AddressScoreMultiplier, AddressScoreBonus, false);
         }
     }
 }

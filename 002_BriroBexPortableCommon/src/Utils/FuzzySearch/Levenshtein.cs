@@ -41,15 +41,11 @@ namespace BriroBex.Portable.Common.Utils.FuzzySearch
                 return value.Length;
             }
 
+            for (var index = 0; index < _costs.Length;)
             {
-                int index = 0;
-
-                while (index < _costs.Length)
-                {
-                    // The row starts as 1..n, the cost of deleting each prefix of the stored
-                    // string; ++index gives the value and advances the loop in one step.
-                    _costs[index] = ++index;
-                }
+                // The row starts as 1..n, the cost of deleting each prefix of the stored
+                // string; ++index gives the value and advances the loop in one step.
+                _costs[index] = ++index;
             }
 
             // A single row is reused for every character of value, so memory is O(stored length)
