@@ -21,7 +21,7 @@ namespace BriroBex.Portable.Common.Utils
         Missing = 0,
 
         /// <summary>
-        /// The minimum length is passed to the localized text as the minimum length shown to the user.
+        /// The minimum password length is passed to the localized text, which shows it to the user.
         /// </summary>
         [LocalizedDescription("MustContainAtLeastXCharacters", UserConstants.MinPasswordLength)]
         TooShort = 1,
